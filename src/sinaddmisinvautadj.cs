@@ -7,7 +7,6 @@ using Ramco.VW.RT.State;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.Web.Controls;
 using System.Xml;
-using Ramco.VW.RT.Web.ControlObjects;
 
 namespace sinaddmiscinv_ 
 {

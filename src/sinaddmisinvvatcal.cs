@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Controls.Click;
 using System.Xml;
 using System.Collections;
 using Ramco.VW.RT.State;
