@@ -30,8 +30,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                IControl _ILBOControl = null;
-                return _ILBOControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -47,8 +46,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                string sReturnValue = string.Empty;
-                return sReturnValue;
+                return string.Empty;
             }
             catch (Exception e)
             {
@@ -96,8 +94,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                IGlobalVariable result = null;
-                return result;
+                return null;
             }
             catch (Exception e)
             {
@@ -140,8 +137,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                long sReturnValue = 1;
-                return sReturnValue;
+                return 1;
             }
             catch (Exception e)
             {
@@ -241,8 +237,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -645,8 +640,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                IControl _ILBOControl = null;
-                return _ILBOControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -659,8 +653,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                IControl _ILBOControl = null;
-                return _ILBOControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -673,8 +666,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                IControl _ILBOControl = null;
-                return _ILBOControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -688,8 +680,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                IControl _ILBOControl = null;
-                return _ILBOControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -703,8 +694,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                IControl _ILBOControl = null;
-                return _ILBOControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -717,8 +707,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                IControl _ILBOControl = null;
-                return _ILBOControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -736,8 +725,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -750,8 +738,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -764,8 +751,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -779,8 +765,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -794,8 +779,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -808,8 +792,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -826,8 +809,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                long sReturnValue = 1;
-                return sReturnValue;
+                return 1;
             }
             catch (Exception e)
             {
@@ -840,8 +822,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                long sReturnValue = 1;
-                return sReturnValue;
+                return 1;
             }
             catch (Exception e)
             {
@@ -855,8 +836,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                long sReturnValue = 1;
-                return sReturnValue;
+                return 1;
             }
             catch (Exception e)
             {
@@ -869,8 +849,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                long sReturnValue = 1;
-                return sReturnValue;
+                return 1;
             }
             catch (Exception e)
             {
@@ -883,8 +862,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                long sReturnValue = 1;
-                return sReturnValue;
+                return 1;
             }
             catch (Exception e)
             {
@@ -898,8 +876,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                long sReturnValue = 1;
-                return sReturnValue;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1007,8 +984,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                IGlobalVariable result = null;
-                return result;
+                return null;
             }
             catch (Exception e)
             {
@@ -1022,8 +998,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                IGlobalVariable result = null;
-                return result;
+                return null;
             }
             catch (Exception e)
             {
@@ -1653,8 +1628,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1667,8 +1641,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1682,8 +1655,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1696,8 +1668,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1710,8 +1681,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1724,8 +1694,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1940,8 +1909,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -1955,8 +1923,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -1970,8 +1937,7 @@ namespace sinaddmiscinv_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception e)
             {
