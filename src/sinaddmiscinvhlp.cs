@@ -271,9 +271,7 @@ namespace sinaddmiscinv_  //MANDATORY
                 // This returns a boxed true for every context name, whereas the
                 // GetContextValue_Start, _End and _ErrHdlr hooks all return null. Callers of the
                 // plain interface method therefore always see a non-null boolean value.
-                object objValue = true;
-
-                return objValue;
+                return true;
 
             }
             catch (Exception itex)
@@ -1634,9 +1632,7 @@ namespace sinaddmiscinv_  //MANDATORY
             {
                 // Returns null for every context name, so no context value is supplied from this
                 // stage.
-                object objValue = null;
-
-                return objValue;
+                return null;
 
             }
             catch (Exception itex)
@@ -1650,9 +1646,7 @@ namespace sinaddmiscinv_  //MANDATORY
         {
             try
             {
-                object objValue = null;
-
-                return objValue;
+                return null;
 
             }
             catch (Exception itex)
@@ -1666,9 +1660,7 @@ namespace sinaddmiscinv_  //MANDATORY
         {
             try
             {
-                object objValue = null;
-
-                return objValue;
+                return null;
 
             }
             catch (Exception itex)
@@ -1682,9 +1674,7 @@ namespace sinaddmiscinv_  //MANDATORY
         {
             try
             {
-                object objValue = null;
-
-                return objValue;
+                return null;
 
             }
             catch (Exception itex)
@@ -1698,9 +1688,7 @@ namespace sinaddmiscinv_  //MANDATORY
         {
             try
             {
-                object objValue = null;
-
-                return objValue;
+                return null;
 
             }
             catch (Exception itex)
@@ -1714,9 +1702,7 @@ namespace sinaddmiscinv_  //MANDATORY
         {
             try
             {
-                object objValue = null;
-
-                return objValue;
+                return null;
 
             }
             catch (Exception itex)
