@@ -50,11 +50,10 @@ namespace sinaddmiscinv_
         /// </summary>
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
-            string sValue = "";
             try
             {
 
-                return sValue;
+                return "";
             }
             catch (Exception x)
             {
@@ -103,15 +102,14 @@ namespace sinaddmiscinv_
 
         #region GETVARIABLE
         /// <summary>
-        /// default(IGlobalVariable) is null for an interface type, so callers always receive null.
+        /// Always returns null.
         /// </summary>
         public IGlobalVariable GetVariable(string sVariable)
         {
 
             try
             {
-                IGlobalVariable IRtnValue = default(IGlobalVariable);
-                return IRtnValue;
+                return null;
             }
             catch (Exception x)
             {
@@ -830,11 +828,10 @@ namespace sinaddmiscinv_
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
-            string sValue = "";
             try
             {
 
-                return sValue;
+                return "";
 
 
 
@@ -847,11 +844,10 @@ namespace sinaddmiscinv_
         }
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
             try
             {
 
-                return sValue;
+                return "";
             }
             catch (Exception x)
             {
@@ -863,10 +859,9 @@ namespace sinaddmiscinv_
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception x)
             {
@@ -877,10 +872,9 @@ namespace sinaddmiscinv_
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception x)
             {
@@ -892,10 +886,9 @@ namespace sinaddmiscinv_
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception x)
             {
@@ -906,10 +899,9 @@ namespace sinaddmiscinv_
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception x)
             {
